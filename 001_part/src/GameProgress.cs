@@ -1922,6 +1922,7 @@ public class GameProgress : MonoBehaviour
 	public void DeleteAll ()
 	{
 		PlayerPrefs.DeleteAll ();
+		Save = 0;//Update сохраняет до загрузки
 		Application.LoadLevel ("Выбор языка");
 	}
 

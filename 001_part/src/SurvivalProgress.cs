@@ -2009,6 +2009,7 @@ public class SurvivalProgress : UnityEngine.MonoBehaviour {
     public virtual void DeleteAll()
     {
         UnityEngine.PlayerPrefs.DeleteAll();
+        Save = 0;
         UnityEngine.Application.LoadLevel("Выбор языка");
     }
     public virtual void MinerScene()
