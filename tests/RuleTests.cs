@@ -121,7 +121,7 @@ public class RuleTests
 	public void EverySavedValueIsReadBack(string scene)
 	{
 		var host = Play.Fresh(scene);
-		var values = Stocks.Select((stock, i) => (stock, i + 21)).Concat(new[] { ("MinerLevel", 2), ("ForestLevel", 3), ("HunterLevel", 4), ("FishmenLevel", 5), ("ScientistLevel", 6), ("KirkaNotcha", 7), ("ToporGnomov", 8), ("ADSPerson", 9), ("PersonNumber", 4), ("VPersonNumber", 5), ("PersonHung", 3), ("Dead", 1) }).ToList();
+		var values = Stocks.Select((stock, i) => (stock, i + 21)).Concat(new[] { ("MinerLevel", 2), ("ForestLevel", 3), ("HunterLevel", 4), ("FishmenLevel", 5), ("ScientistLevel", 6), ("KirkaNotcha", 7), ("ToporGnomov", 8), ("GlassLUK", 10), ("DiamongFishing", 11), ("ADSPerson", 9), ("PersonNumber", 4), ("VPersonNumber", 5), ("PersonHung", 3), ("Dead", 1) }).ToList();
 		foreach (var (field, value) in values)
 			host.Set(field, value);
 		host.Set("NumberSuget", 17.2f);

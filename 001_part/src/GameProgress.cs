@@ -355,6 +355,8 @@ public class GameProgress : MonoBehaviour
 
 			KirkaNotcha = PlayerPrefs.GetInt ("KirkaNotcha");
 			ToporGnomov = PlayerPrefs.GetInt ("ToporGnomov");
+			GlassLUK = PlayerPrefs.GetInt ("GlassLUK");
+			DiamongFishing = PlayerPrefs.GetInt ("DiamongFishing");
 
 			Stone = PlayerPrefs.GetInt ("Stone");
 			Wood = PlayerPrefs.GetInt ("Wood");
@@ -818,6 +820,8 @@ public class GameProgress : MonoBehaviour
 
 		PlayerPrefs.SetInt ("KirkaNotcha", KirkaNotcha);
 		PlayerPrefs.SetInt ("ToporGnomov", ToporGnomov);
+		PlayerPrefs.SetInt ("GlassLUK", GlassLUK);
+		PlayerPrefs.SetInt ("DiamongFishing", DiamongFishing);
 
 		PlayerPrefs.SetInt ("Stone", Stone);
 		PlayerPrefs.SetInt ("Wood", Wood);

@@ -276,6 +276,8 @@ public class SurvivalProgress : UnityEngine.MonoBehaviour {
             ScientistLevel = UnityEngine.PlayerPrefs.GetInt("ScientistLevel");
             KirkaNotcha = UnityEngine.PlayerPrefs.GetInt("KirkaNotcha");
             ToporGnomov = UnityEngine.PlayerPrefs.GetInt("ToporGnomov");
+            GlassLUK = UnityEngine.PlayerPrefs.GetInt("GlassLUK");
+            DiamongFishing = UnityEngine.PlayerPrefs.GetInt("DiamongFishing");
             Stone = UnityEngine.PlayerPrefs.GetInt("Stone");
             Wood = UnityEngine.PlayerPrefs.GetInt("Wood");
             Boards = UnityEngine.PlayerPrefs.GetInt("Boards");
@@ -797,6 +799,8 @@ public class SurvivalProgress : UnityEngine.MonoBehaviour {
         UnityEngine.PlayerPrefs.SetInt("ScientistLevel", ScientistLevel);
         UnityEngine.PlayerPrefs.SetInt("KirkaNotcha", KirkaNotcha);
         UnityEngine.PlayerPrefs.SetInt("ToporGnomov", ToporGnomov);
+        UnityEngine.PlayerPrefs.SetInt("GlassLUK", GlassLUK);
+        UnityEngine.PlayerPrefs.SetInt("DiamongFishing", DiamongFishing);
         UnityEngine.PlayerPrefs.SetInt("Stone", Stone);
         UnityEngine.PlayerPrefs.SetInt("Wood", Wood);
         UnityEngine.PlayerPrefs.SetInt("Boards", Boards);
