@@ -11,7 +11,7 @@ public class ActivationCodeChecker : MonoBehaviour
 	public virtual void Start()
 	{
 		ActiveCode = UnityEngine.Random.Range(1, 1000);
-		if ((float)ActiveCode == 200f)
+		if (ActiveCode == 200)
 		{
 			Code1.SetActive(true);
 		}

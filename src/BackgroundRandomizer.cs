@@ -20,23 +20,23 @@ public class BackgroundRandomizer : MonoBehaviour
 	public virtual void Start()
 	{
 		NumberFon = UnityEngine.Random.Range(1, 6);
-		if ((float)NumberFon == 1f)
+		if (NumberFon == 1)
 		{
 			Background1.SetActive(true);
 		}
-		if ((float)NumberFon == 2f)
+		if (NumberFon == 2)
 		{
 			Background2.SetActive(true);
 		}
-		if ((float)NumberFon == 3f)
+		if (NumberFon == 3)
 		{
 			Background3.SetActive(true);
 		}
-		if ((float)NumberFon == 4f)
+		if (NumberFon == 4)
 		{
 			Background4.SetActive(true);
 		}
-		if ((float)NumberFon == 5f)
+		if (NumberFon == 5)
 		{
 			Background5.SetActive(true);
 		}

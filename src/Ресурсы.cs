@@ -23,7 +23,7 @@ public class Ресурсы : MonoBehaviour
 
 	public virtual void Update()
 	{
-		if ((float)List == 1f)
+		if (List == 1)
 		{
 			NumberS.text = "СТРАНИЦА 1";
 			ButtonBack.interactable = false;
@@ -32,7 +32,7 @@ public class Ресурсы : MonoBehaviour
 			List2.SetActive(false);
 			List3.SetActive(false);
 		}
-		if ((float)List == 2f)
+		if (List == 2)
 		{
 			NumberS.text = "СТРАНИЦА 2";
 			ButtonBack.interactable = true;
@@ -41,7 +41,7 @@ public class Ресурсы : MonoBehaviour
 			List2.SetActive(true);
 			List3.SetActive(false);
 		}
-		if ((float)List == 3f)
+		if (List == 3)
 		{
 			NumberS.text = "СТРАНИЦА 3";
 			ButtonBack.interactable = true;
