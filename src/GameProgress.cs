@@ -595,9 +595,6 @@ public class GameProgress : MonoBehaviour
 
 	public void Update ()
 	{
-		bool m = true;
-		//Значение булевой переменной
-
 		if (Boards >= 10 && Stone >= 15 && Wood >= 5) {
 			GiveStaric.interactable = true;
 		} else {
@@ -664,7 +661,7 @@ public class GameProgress : MonoBehaviour
 			FishMan.SetActive (true);
 		}
 
-		if (Redead.isOn == m) {
+		if (Redead.isOn) {
 			PersonHung = 10;
 			Redead.isOn = false;
 		}
@@ -998,7 +995,7 @@ public class GameProgress : MonoBehaviour
 
 		ADSPersonText.text = "VIEWS " + ADSPerson + "/25";
 
-		if (ADSActive.isOn == m) {
+		if (ADSActive.isOn) {
 			ADSActive.isOn = false;
 			ADSPerson++;
 			PlayerPrefs.SetInt ("ADSPerson", ADSPerson);
@@ -1097,7 +1094,7 @@ public class GameProgress : MonoBehaviour
 			VPerson5.SetActive (true);
 		}
 
-		if (Dead_4_2.isOn == m) {
+		if (Dead_4_2.isOn) {
 			Dead_4_2.isOn = false;
 			NumberSuget = 3.2f;
 			Dead = 0;
@@ -1107,7 +1104,7 @@ public class GameProgress : MonoBehaviour
 			SU_3_2.SetActive (true);
 		}
 
-		if (Dead_11_1.isOn == m) {
+		if (Dead_11_1.isOn) {
 			Dead_11_1.isOn = false;
 			NumberSuget = 10.2f;
 			Dead = 0;
@@ -1117,7 +1114,7 @@ public class GameProgress : MonoBehaviour
 			SU_10_2.SetActive (true);
 		}
 
-		if (RevivalToggleStep14.isOn == m) {
+		if (RevivalToggleStep14.isOn) {
 			RevivalToggleStep14.isOn = false;
 			NumberSuget = 8;
 			Dead = 0;

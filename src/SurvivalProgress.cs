@@ -562,7 +562,6 @@ public class SurvivalProgress : UnityEngine.MonoBehaviour {
     }
     public virtual void Update()
     {
-        bool m = true;
         if (Boards >= 10 && Stone >= 15 && Wood >= 5)
         {
             GiveStaric.interactable = true;
@@ -635,7 +634,7 @@ public class SurvivalProgress : UnityEngine.MonoBehaviour {
         {
             FishMan.SetActive(true);
         }
-        if (Redead.isOn == m)
+        if (Redead.isOn)
         {
             PersonHung = 10;
             Redead.isOn = false;
@@ -1011,7 +1010,7 @@ public class SurvivalProgress : UnityEngine.MonoBehaviour {
             GrilledFish = 64;
         }
         ADSPersonText.text = ("ПРОСМОТРОВ " + ADSPerson + "/25");
-        if (ADSActive.isOn == m)
+        if (ADSActive.isOn)
         {
             ADSActive.isOn = false;
             ADSPerson++;
@@ -1122,7 +1121,7 @@ public class SurvivalProgress : UnityEngine.MonoBehaviour {
             VPerson4.SetActive(false);
             VPerson5.SetActive(true);
         }
-        if (Dead_4_2.isOn == m)
+        if (Dead_4_2.isOn)
         {
             Dead_4_2.isOn = false;
             NumberSuget = 3.2F;
@@ -1132,7 +1131,7 @@ public class SurvivalProgress : UnityEngine.MonoBehaviour {
             SU_4_2_DEAD.SetActive(false);
             SU_3_2.SetActive(true);
         }
-        if (Dead_11_1.isOn == m)
+        if (Dead_11_1.isOn)
         {
             Dead_11_1.isOn = false;
             NumberSuget = 10.2F;
@@ -1142,7 +1141,7 @@ public class SurvivalProgress : UnityEngine.MonoBehaviour {
             SU_11_1_DEAD.SetActive(false);
             SU_10_2.SetActive(true);
         }
-        if (Dead_14.isOn == m)
+        if (Dead_14.isOn)
         {
             Dead_14.isOn = false;
             NumberSuget = 8;
