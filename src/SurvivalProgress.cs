@@ -582,7 +582,7 @@ public class SurvivalProgress : UnityEngine.MonoBehaviour {
         {
             GiveMeat.interactable = true;
         }
-        if (!(NumberSuget >= 21))
+        if (NumberSuget < 21)
         {
             MenuButton.interactable = false;
         }
