@@ -5,8 +5,6 @@ using UnityEngine;
 using UnityEngine.SocialPlatforms;
 using UnityEngine.UI;
 public class AchOpen : MonoBehaviour {
-    public AchOpen() {
-    }
     public void AchievementShow()
     {
         Social.ShowAchievementsUI();

@@ -6,9 +6,6 @@ using UnityEngine;
 public class Lang : MonoBehaviour {
     public string RusScene;
     public string EngScene;
-    
-    public Lang() {
-	}
 
 	public void RusEnter(){
 		Application.LoadLevel (RusScene);
