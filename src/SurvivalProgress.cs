@@ -1,5 +1,3 @@
-using System;
-
 [System.Serializable]
 public class SurvivalProgress : UnityEngine.MonoBehaviour {
     [UnityEngine.HeaderAttribute("Системное")]
