@@ -31,10 +31,10 @@ public class Host
 		["Рыбалка РУС"] = (typeof(FishingRu), 1200), ["Рыбалка АНГ"] = (typeof(РыбалкаАНГ), 1200),
 	};
 
-	// Achievement objects and their ids; the first is DieInThe in the Russian scene.
+	// Achievement objects and their ids.
 	static readonly (string, string)[] Achievements =
 	{
-		("DeathScreen", CubicPilot.achievement_die_in_the_beginning), ("WoodAch", CubicPilot.achievement_woodcutter),
+		("DieInThe", CubicPilot.achievement_die_in_the_beginning), ("WoodAch", CubicPilot.achievement_woodcutter),
 		("Miner", CubicPilot.achievement_miner), ("IronMiner", CubicPilot.achievement_iron_miner),
 		("GoldMiner", CubicPilot.achievement_gold_miner), ("DiamongMiner", CubicPilot.achievement_diamond_miner),
 		("CoalMiner", CubicPilot.achievement_coal_miner), ("BlueMiner", CubicPilot.achievement_blue_miner),
@@ -84,12 +84,12 @@ public class Host
 			Add<HUNG>(null, "Redead").gameID = "game";
 			Add<DEAD_4_2>("DEAD_4_2", "Dead_4_2").gameID = "game";
 			Add<DEAD_4_2>("DEAD_11_1", "Dead_11_1").gameID = "game";
-			Add<DEAD_4_2>("DEAD_14", rus ? "Dead_14" : "RevivalToggleStep14").gameID = "game";
+			Add<DEAD_4_2>("DEAD_14", "Dead_14").gameID = "game";
 			Add<PersonOpen>(null, "ADSActive").gameID = "game";
 			Add<AchOpen>();
 			Add<Отзыв>();
 			foreach (var (holder, id) in Achievements)
-				Add<ACHIVKA>(rus && holder == "DeathScreen" ? "DieInThe" : holder).ACH = id;
+				Add<ACHIVKA>(holder).ACH = id;
 		}
 		else if (Trips.TryGetValue(scene, out var trip))
 			trip.Item1.GetField("Timer").SetValue(Add(trip.Item1, null, null), trip.Item2);

@@ -11,7 +11,7 @@ public class GameProgress : MonoBehaviour
 	//СМЕРТЬ
 	[Space (20)]
 	[Header ("Ачивки")]
-	public GameObject DeathScreen;
+	public GameObject DieInThe;
 	//Ачивка про смерть1
 	public GameObject WoodAch;
 	//Ачивка про дрова 64
@@ -274,7 +274,7 @@ public class GameProgress : MonoBehaviour
 	//scena 42
 	public Toggle Dead_11_1;
 	//scena 111
-	public Toggle RevivalToggleStep14;
+	public Toggle Dead_14;
 	//scena 14
 	[Header ("Системное")]
 	public Button MenuButton;
@@ -1114,8 +1114,8 @@ public class GameProgress : MonoBehaviour
 			SU_10_2.SetActive (true);
 		}
 
-		if (RevivalToggleStep14.isOn) {
-			RevivalToggleStep14.isOn = false;
+		if (Dead_14.isOn) {
+			Dead_14.isOn = false;
 			NumberSuget = 8;
 			Dead = 0;
 			PlayerPrefs.SetInt ("Dead", Dead);
@@ -1563,7 +1563,7 @@ public class GameProgress : MonoBehaviour
 	public void SU_4_2_DEAD_NEXT ()
 	{
 		Handheld.Vibrate ();
-		DeathScreen.SetActive (true);
+		DieInThe.SetActive (true);
 		NumberSuget = 4.2f;
 		PlayerPrefs.SetFloat ("NS", NumberSuget);
 		SU_3_2.SetActive (false);

@@ -140,7 +140,7 @@ public class JobTests
 		Assert.Contains("vibrate", Play.Output(() => host.Press(death)));
 		Assert.Equal(1, (int)host.Main().Dead);
 		Assert.True(host.Shown(dead));
-		Assert.Equal(dead == "SU_4_2_DEAD", host.Shown(scene == "Игра РУС" ? "DieInThe" : "DeathScreen"));
+		Assert.Equal(dead == "SU_4_2_DEAD", host.Shown("DieInThe"));
 		Assert.False(host.Enabled("MenuButton") || host.Enabled("PersonButton"));
 
 		host.Press(ad + ".ShowAd");
